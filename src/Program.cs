@@ -214,8 +214,8 @@ namespace SendMessage
             // create a byte array to hold our data to send to server
             byte[] bb;
 
-            // Get the ASCII bytes
-            byte[] rawBytes = Encoding.ASCII.GetBytes(message);
+            // Get the UTF-8 bytes
+            byte[] rawBytes = Encoding.UTF8.GetBytes(message);
 
             // The optional parameter defaults to true, but Main always passes the /Terminate
             // switch, which is false when not given.
@@ -225,15 +225,15 @@ namespace SendMessage
                 Console.WriteLine(message);
 
                 // Add the termination char for this service
-                bb = new byte[message.Length+1];
+                bb = new byte[rawBytes.Length+1];
                 // The termination byte comes from the application setting TerminationChar (default
                 // 4), placed in the one extra slot after the copied message bytes.
-                bb[message.Length] = AppSettings.Default.TerminationChar; // Set the termination
+                bb[rawBytes.Length] = AppSettings.Default.TerminationChar; // Set the termination
             }
             else
             {
                 Console.WriteLine(message);
-                bb = new byte[message.Length];
+                bb = new byte[rawBytes.Length];
             }
 
             // Show the array size

@@ -20,7 +20,7 @@ namespace SendMessage.Tests
         [Fact]
         public void JsonWithTerminateAndRepeatIsSentTwiceOnOneConnection()
         {
-            string file = WriteFile(Encoding.ASCII.GetBytes("{\"msg_id\": \"ping\"}"));
+            string file = WriteFile(Encoding.UTF8.GetBytes("{\"msg_id\": \"ping\", \"text\": \"café 祝福\"}"));
 
             byte[] received = Send("/File " + file + " /Terminate /Repeat 2", out string output);
 
