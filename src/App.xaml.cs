@@ -8,7 +8,7 @@ namespace SendMessage
         private static MainViewModel viewModel = null;
 
         /// <summary>
-        /// The message whose long-press menu was used last. message.delete sets it, and
+        /// The message whose long-press menu was used last. message.StorePressedItem sets it, and
         /// MenuItem_Click sends its text.
         /// </summary>
         public static Item common;

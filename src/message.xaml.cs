@@ -11,8 +11,8 @@ namespace SendMessage
     public partial class message : PhoneApplicationPage
     {
         /// <summary>
-        /// Holds the item whose context menu was used last. delete sets it, and it is also copied
-        /// into App.common.
+        /// Holds the item whose context menu was used last. StorePressedItem sets it, and it is also
+        /// copied into App.common.
         /// </summary>
         Item item = new Item();
         /// <summary>
@@ -807,16 +807,16 @@ namespace SendMessage
         }
 
         /// <summary>
-        /// The order matters. delete must run first because it stores the pressed row's Item in
-        /// App.common, and the next line reads App.common. If delete returns early, App.common
-        /// still holds the item from the previous send.
+        /// The order matters. StorePressedItem must run first because it stores the pressed row's
+        /// Item in App.common, and the next line reads App.common. If StorePressedItem returns early,
+        /// App.common still holds the item from the previous send.
         /// </summary>
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
-             delete(listBox1, sender);
+             StorePressedItem(listBox1, sender);
             // Body gets the item text exactly as stored, including its leading spaces and any
             // "^o^" prefix.
-            sms.Body = App.common.Text.ToString();//                消息赋值              
+            sms.Body = App.common.Text;//                消息赋值              
             // Show opens the phone's message composer with Body filled in. The user still chooses
             // the recipient and sends the message, and this page does not learn whether it was
             // sent.
@@ -833,24 +833,23 @@ namespace SendMessage
             }
             /// <summary>
             /// Finds which row's menu was clicked. The MenuItem inherits the DataContext of the
-            /// template's StackPanel, which is the Item bound to that row. Despite its name, this
-            /// method removes nothing from the list.
+            /// template's StackPanel, which is the Item bound to that row.
             /// </summary>
-            private void delete(ListBox listbox,object sender)
+            private void StorePressedItem(ListBox listbox,object sender)
         {
                 // ContainerFromItem matches by item. Each Item here is a separate object, so rows
                 // with the same text would still resolve to their own container.
-                var item = listbox.ItemContainerGenerator.ContainerFromItem
+                var container = listbox.ItemContainerGenerator.ContainerFromItem
                 ((sender as MenuItem).DataContext) as ListBoxItem;
                 // There is no container if the row's visual is not generated. In that case nothing
                 // is stored and the previous selection stays in effect.
-                if (item == null)
+                if (container == null)
                 {
                     return;
                 }
                 // The container's DataContext is the same Item as the menu's DataContext, so this
                 // stores the pressed row's data.
-                this.item = (Item)item.DataContext;
+                this.item = (Item)container.DataContext;
                 // Stores the item in the app-wide App.common, where MenuItem_Click reads the text
                 // for the message body.
                 App.common = this.item;
