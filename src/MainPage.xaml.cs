@@ -183,133 +183,110 @@ namespace SendMessage
         private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
         {
             List<Item> list = new List<Item>();
-            Item item = new Item
+            list.Add(new Item
             {
                 Text = "日常祝福"
-            };
-            list.Add(item);
-            Item item2 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "幽默祝福"
-            };
-            list.Add(item2);
-            Item item3 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "周末问候"
-            };
-            list.Add(item3);
-            Item item4 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "生日祝福"
-            };
-            list.Add(item4);
-            Item item5 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "早安"
-            };
-            list.Add(item5);
-            Item item6 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "晚安"
-            };
-            list.Add(item6);
-            Item item7 = new Item
+            });
+            list.Add(new Item
             {
                 Text = "爱情短信"
-            };
-            list.Add(item7);
+            });
             // Seven entries, matching indexes 0 to 6 in listbox1_SelectionChanged.
             this.listbox1.ItemsSource = list;
 
             List<Item> list2 = new List<Item>();
-            Item item8 = new Item
+            list2.Add(new Item
             {
                 Text = "元旦"
-            };
-            list2.Add(item8);
-            Item item9 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "春节"
-            };
-            list2.Add(item9);
-            Item item10 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "元宵节"
-            };
-            list2.Add(item10);
-            Item item11 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "端午节"
-            };
-            list2.Add(item11);
-            Item item12 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "七夕节"
-            };
-            list2.Add(item12);
-            Item item13 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "中秋节"
-            };
-            list2.Add(item13);
-            Item item14 = new Item
+            });
+            list2.Add(new Item
             {
                 Text = "国庆节"
-            };
-            list2.Add(item14);
+            });
             // Seven entries, matching the id21 to id27 keys.
             this.listbox2.ItemsSource = list2;
 
             List<Item> list3 = new List<Item>();
-            Item item15 = new Item
+            list3.Add(new Item
             {
                 Text = "结婚寄语"
-            };
-            list3.Add(item15);
-            Item item16 = new Item
+            });
+            list3.Add(new Item
             {
                 Text = "校园寄语"
-            };
-            list3.Add(item16);
-            Item item17 = new Item
+            });
+            list3.Add(new Item
             {
                 Text = "开业贺词"
-            };
-            list3.Add(item17);
-            Item item18 = new Item
+            });
+            list3.Add(new Item
             {
                 Text = "乔迁贺词"
-            };
-            list3.Add(item18);
-            Item item19 = new Item
+            });
+            list3.Add(new Item
             {
                 Text = "升职贺词"
-            };
-            list3.Add(item19);
+            });
             // Five entries, matching the id31 to id35 keys.
             this.listbox3.ItemsSource = list3;
 
             List<Item> list4 = new List<Item>();
-            Item item20 = new Item
+            list4.Add(new Item
             {
                 Text = "热点短信"
-            };
-            list4.Add(item20);
-            Item item21 = new Item
+            });
+            list4.Add(new Item
             {
                 Text = "感悟人生"
-            };
-            list4.Add(item21);
-            Item item22 = new Item
+            });
+            list4.Add(new Item
             {
                 Text = "经典短信"
-            };
-            list4.Add(item22);
-            Item item23 = new Item
+            });
+            list4.Add(new Item
             {
                 Text = "红色短信"
-            };
-            list4.Add(item23);
+            });
             // Four entries, matching the four branches in listbox4_SelectionChanged.
             this.listbox4.ItemsSource = list4;
         }
