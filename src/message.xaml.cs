@@ -43,7 +43,7 @@ namespace SendMessage
         /// </summary>
         private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
         {
-            #region 条件写ID正确人
+            #region 日常祝福
             // Every block follows the same pattern: a new List<Item>, six items added in display
             // order, then the list assigned to listBox1. To add a category, copy a block with a
             // new key and make sure the calling page sends that key.
@@ -87,7 +87,7 @@ namespace SendMessage
                 listBox1.ItemsSource = messages;
             }
             #endregion
-            #region 条件写ID错误的人
+            #region 幽默祝福
             // The region names and key numbers do not follow one scheme. Go by the key the calling
             // page sends, not by the region title.
             if (NavigationContext.QueryString.ContainsKey("id12"))
